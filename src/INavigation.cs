@@ -1,0 +1,5 @@
+namespace dalnefen.Toolkit14;
+
+public interface INavigation
+{
+}

@@ -1,0 +1,6 @@
+namespace WhisperUI;
+
+public class NoOpHttpStartServer : IHttpStartServer
+{
+    public Task StartServerAsync() => Task.CompletedTask;
+}
