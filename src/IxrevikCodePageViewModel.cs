@@ -738,7 +738,7 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
                     if (total != _lastTotal && _lastTotal > 0)
                     {
                         TokRow0 = TokRow1;
-                        TokRow1 = $"T:{TokTotal} in:{TokIn} R:{TokCacheR} W:{TokCacheW} out:{TokOut}";
+                        TokRow1 = TokCurrentLine;
                     }
                     _lastTotal = total;
                     TokTotal = total > 0 ? "T:" + FormatK(total) : "";
