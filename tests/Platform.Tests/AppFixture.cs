@@ -71,17 +71,33 @@ public sealed class AppFixture : IDisposable
 
     private IxrevikCodePageViewModel NewPage(Func<Window> open)
     {
-        if (_window != null) OnUi(_window.Close);
+        ClosePage();
         foreach (var name in new[] { "PROVIDER", "OPENAI_BASE_URL", "OPENAI_API_KEY" }) Environment.SetEnvironmentVariable(name, null);
         GlobalApp.Host = null;
         _window = OnUi(open);
         return ((IxrevikCodePage)_window.Content!).ViewModel;
     }
 
+    public void ClosePage()
+    {
+        if (_window != null) OnUi(_window.Close);
+        _window = null;
+    }
+
     public IxrevikCodePageViewModel Send(IxrevikCodePageViewModel page, string text)
     {
         OnUi(() => { page.UserInput = text; page.SendMessageCommand.Execute(null!); });
         return page;
+    }
+
+    // Sends text and waits until the turn is done; returns the new bubbles.
+    public PowerShellChatMessage[] Turn(IxrevikCodePageViewModel page, string text)
+    {
+        var before = OnUi(() => page.ChatMessages.Count);
+        var turns = Log().Count(line => line.Contains("Turn complete (done)"));
+        Send(page, text);
+        WaitFor(() => Log().Count(line => line.Contains("Turn complete (done)")) > turns);
+        return OnUi(() => page.ChatMessages.Skip(before).ToArray());
     }
 
     public T OnUi<T>(Func<T> work)
@@ -124,7 +140,7 @@ public sealed class AppFixture : IDisposable
 
     public void Dispose()
     {
-        if (_window != null) OnUi(_window.Close);
+        ClosePage();
         _llama.Kill();
     }
 }
