@@ -5,7 +5,7 @@ public static class SxDebugLog
 {
     private static readonly object Gate = new();
     private static readonly string LogPath = Path.Combine(
-        Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Platform", "sx_debug.log");
+        Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify), "Platform", "sx_debug.log");
 
     public static string GetLogPath() => LogPath;
 

@@ -15,7 +15,7 @@ namespace Windows.Storage
     {
         public static ApplicationData Current { get; } = new();
         public ApplicationDataContainer LocalSettings { get; } = new(System.IO.Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Platform", "LocalSettings.json"));
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify), "Platform", "LocalSettings.json"));
     }
 
     public sealed class ApplicationDataContainer
