@@ -194,6 +194,7 @@ public class JobTests(AppFixture app)
         var page = app.OpenPage("openai", $"http://127.0.0.1:{((IPEndPoint)stalled.LocalEndpoint).Port}/v1");
         var turns = AppFixture.Log().Count(line => line.Contains("Turn complete (done)"));
         app.Send(page, "wait for me");
+        Assert.True(accepted.Wait(TimeSpan.FromSeconds(20)));
         using var request = accepted.Result;
         Assert.Equal(1, IxrevikInterop.sx_is_busy());
 
@@ -221,7 +222,7 @@ public class JobTests(AppFixture app)
     public void DebugPortSendsReportsBusyAndStreamsEvents()
     {
         var page = app.OpenPage("openai", app.LlamaUrl);
-        using var client = new TcpClient("127.0.0.1", 19222);
+        using var client = new TcpClient("127.0.0.1", 19222) { ReceiveTimeout = 20000 };
         var reader = new StreamReader(client.GetStream());
         var writer = new StreamWriter(client.GetStream()) { AutoFlush = true };
         writer.WriteLine("ping over tcp");
