@@ -65,7 +65,7 @@ namespace Microsoft.UI.Xaml
         internal void RaiseLoaded() => Loaded?.Invoke(this, new RoutedEventArgs());
     }
 
-    public sealed class WindowEventArgs { public bool Handled { get; set; } }
+    public sealed class WindowEventArgs { }
 
     public class Window
     {
