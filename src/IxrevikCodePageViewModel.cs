@@ -597,7 +597,8 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
     /// </summary>
     private static void OnNativeEvent(nint jsonPtr)
     {
-        if (_instance == null || _instance._shuttingDown) return;
+        var instance = _instance;
+        if (instance == null || instance._shuttingDown) return;
 
         var json = IxrevikInterop.PtrToStringUtf8(jsonPtr);
         SxDebugLog.Log($"CALLBACK", $"Event received ({json?.Length ?? 0} chars)");
@@ -605,15 +606,16 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
         // Broadcast to debug TCP clients
         if (json != null)
         {
-            _instance?._debugTcpServer?.BroadcastEvent(json);
+            instance._debugTcpServer?.BroadcastEvent(json);
         }
 
-        _instance._dispatcherQueue?.TryEnqueue(() =>
+        instance._dispatcherQueue?.TryEnqueue(() =>
         {
-            var evt = _instance.ParseEvent(json);
+            if (instance._shuttingDown) return;
+            var evt = instance.ParseEvent(json);
             if (evt != null)
             {
-                _instance.HandleAgentEvent(evt);
+                instance.HandleAgentEvent(evt);
             }
         });
     }

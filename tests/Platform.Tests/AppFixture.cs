@@ -78,9 +78,10 @@ public sealed class AppFixture : IDisposable
         return ((IxrevikCodePage)_window.Content!).ViewModel;
     }
 
-    public void ClosePage()
+    // beforeClose runs on the UI thread in the same work item as the close.
+    public void ClosePage(Action? beforeClose = null)
     {
-        if (_window != null) OnUi(_window.Close);
+        if (_window is { } window) OnUi(() => { beforeClose?.Invoke(); window.Close(); });
         _window = null;
     }
 

@@ -245,7 +245,9 @@ public class JobTests(AppFixture app)
     public void ClosingTheWindowShutsDownAndTheLogRecordsIt()
     {
         var page = app.OpenPage("claude_code");
-        app.ClosePage();
+        // The engine's "user" event arrives just before the close and is handled after it.
+        app.ClosePage(() => IxrevikInterop.sx_send("last words"));
+        app.OnUi(() => { });
         Assert.Equal("Stopped", page.StatusText);
         Assert.False(page.IsAgentReady);
         Assert.Equal(-1, IxrevikInterop.sx_send("after shutdown"));
