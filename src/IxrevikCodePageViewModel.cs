@@ -601,7 +601,7 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
         if (instance == null || instance._shuttingDown) return;
 
         var json = IxrevikInterop.PtrToStringUtf8(jsonPtr);
-        SxDebugLog.Log($"CALLBACK", $"Event received ({json?.Length ?? 0} chars)");
+        SxDebugLog.Log("CALLBACK", $"Event received ({json?.Length ?? 0} chars)");
 
         // Broadcast to debug TCP clients
         if (json != null)
@@ -688,7 +688,7 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
     private void HandleAgentEvent(AgentEventDto evt)
     {
         _eventCount++;
-        SxDebugLog.Log($"EVENT", $"#{_eventCount} type={evt.Type} content_len={evt.Content?.Length ?? 0}");
+        SxDebugLog.Log("EVENT", $"#{_eventCount} type={evt.Type} content_len={evt.Content?.Length ?? 0}");
 
         // Handle status events (periodic stats from sidecar)
         if (evt.Type == "status")
@@ -812,7 +812,7 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
         {
             _awaitingFirstResponse = false;
             var elapsed = (int)(DateTime.UtcNow - _lastSendTime).TotalMilliseconds;
-            SxDebugLog.Log($"EVENT", $"First response after {elapsed}ms");
+            SxDebugLog.Log("EVENT", $"First response after {elapsed}ms");
         }
 
         // Mark as busy on first non-done event
@@ -827,7 +827,7 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
         // Handle turn completion events
         if (evt.Type == "done")
         {
-            SxDebugLog.Log($"EVENT", "Turn complete (done)");
+            SxDebugLog.Log("EVENT", "Turn complete (done)");
             _wasBusy = false;
             IsBusy = false;
             IsThinking = false;
@@ -839,7 +839,7 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
         // Clear event: reset UI (history file was already truncated by DLL)
         if (evt.Type == "clear")
         {
-            SxDebugLog.Log($"EVENT", "Clear event received — resetting UI");
+            SxDebugLog.Log("EVENT", "Clear event received — resetting UI");
             ChatMessages.Clear();
             TokTotal = "";
             TokIn = "";
@@ -858,7 +858,7 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
         // Resume session picker event
         if (evt.Type == "resume_picker")
         {
-            SxDebugLog.Log($"EVENT", "resume_picker event received");
+            SxDebugLog.Log("EVENT", "resume_picker event received");
             ShowResumePickerCallback?.Invoke();
             return;
         }
@@ -1202,32 +1202,32 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
             try
             {
                 var provider = AppGlobalSettings.SxProvider;
-                SxDebugLog.Log($"INIT", $"[PROVIDER] Setting: {provider}");
+                SxDebugLog.Log("INIT", $"[PROVIDER] Setting: {provider}");
 
                 if (provider == "local")
                 {
                     // Local llama.cpp: ensure server is running, set env vars for openai provider
-                    SxDebugLog.Log($"INIT", $"[LLAMA] Starting llama-server...");
+                    SxDebugLog.Log("INIT", "[LLAMA] Starting llama-server...");
                     try
                     {
                         var httpServer = IOC.Container.GetInstance<IHttpStartServer>();
-                        SxDebugLog.Log($"INIT", $"[LLAMA] HttpStartServer type: {httpServer?.GetType().Name ?? "null"}");
+                        SxDebugLog.Log("INIT", $"[LLAMA] HttpStartServer type: {httpServer?.GetType().Name ?? "null"}");
                         if (httpServer != null && !(httpServer is NoOpHttpStartServer))
                         {
                             await httpServer.StartServerAsync();
-                            SxDebugLog.Log($"INIT", $"[LLAMA] GlobalApp.Host={GlobalApp.Host ?? "null"}");
+                            SxDebugLog.Log("INIT", $"[LLAMA] GlobalApp.Host={GlobalApp.Host ?? "null"}");
                             if (!string.IsNullOrEmpty(GlobalApp.Host))
                             {
                                 Environment.SetEnvironmentVariable("PROVIDER", "openai");
                                 Environment.SetEnvironmentVariable("OPENAI_BASE_URL", GlobalApp.Host);
                                 Environment.SetEnvironmentVariable("OPENAI_API_KEY", "local");
-                                SxDebugLog.Log($"INIT", $"[LLAMA] Env vars set. PROVIDER=openai OPENAI_BASE_URL={GlobalApp.Host}");
+                                SxDebugLog.Log("INIT", $"[LLAMA] Env vars set. PROVIDER=openai OPENAI_BASE_URL={GlobalApp.Host}");
                             }
                         }
                     }
                     catch (Exception llamaEx)
                     {
-                        SxDebugLog.Log($"INIT", $"[LLAMA] Exception: {llamaEx.Message}");
+                        SxDebugLog.Log("INIT", $"[LLAMA] Exception: {llamaEx.Message}");
                     }
                     provider = !string.IsNullOrEmpty(GlobalApp.Host) ? "openai" : "claude_code";
                 }
@@ -1243,14 +1243,14 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
                         Environment.SetEnvironmentVariable("OPENAI_BASE_URL", baseUrl);
                         Environment.SetEnvironmentVariable("OPENAI_API_KEY",
                             string.IsNullOrWhiteSpace(apiKey) ? "not-needed" : apiKey);
-                        SxDebugLog.Log($"INIT", $"[OPENAI] Env vars set. OPENAI_BASE_URL={baseUrl}");
+                        SxDebugLog.Log("INIT", $"[OPENAI] Env vars set. OPENAI_BASE_URL={baseUrl}");
                     }
                     provider = "openai";
                 }
                 else
                 {
                     // Use DLL default for other providers
-                    SxDebugLog.Log($"INIT", $"[PROVIDER] Using DLL default: {provider}");
+                    SxDebugLog.Log("INIT", $"[PROVIDER] Using DLL default: {provider}");
                 }
 
                 var repo = System.Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
