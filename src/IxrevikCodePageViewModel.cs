@@ -671,12 +671,11 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
         {
             using var doc = JsonDocument.Parse(json);
             var root = doc.RootElement;
-            var evt = new AgentEventDto
+            return new AgentEventDto
             {
                 Type = root.TryGetProperty("type", out var t) ? t.GetString() : null,
                 Content = root.TryGetProperty("content", out var c) ? c.GetString() : null
             };
-            return evt;
         }
         catch (Exception ex)
         {
@@ -911,16 +910,14 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
                 if (!string.IsNullOrEmpty(thinkContent))
                 {
                     _messageSequence++;
-                    var thinkEvt = new AgentEventDto { Type = "thinking", Content = thinkContent };
-                    ChatMessages.Add(CreateChatMessage(thinkEvt));
+                    ChatMessages.Add(CreateChatMessage(new AgentEventDto { Type = "thinking", Content = thinkContent }));
                 }
 
                 // Display response part (only if non-empty)
                 if (!string.IsNullOrEmpty(mainContent))
                 {
                     _messageSequence++;
-                    var assistantEvt = new AgentEventDto { Type = "assistant", Content = mainContent };
-                    ChatMessages.Add(CreateChatMessage(assistantEvt));
+                    ChatMessages.Add(CreateChatMessage(new AgentEventDto { Type = "assistant", Content = mainContent }));
                 }
 
                 ScrollToBottomCallback?.Invoke();
@@ -929,8 +926,7 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
         }
 
         _messageSequence++;
-        var chatMsg = CreateChatMessage(evt);
-        ChatMessages.Add(chatMsg);
+        ChatMessages.Add(CreateChatMessage(evt));
         ScrollToBottomCallback?.Invoke();
     }
 
@@ -942,9 +938,8 @@ public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
         SolidColorBrush contentColor;
         string fontFamily = "Segoe UI";
         double fontSize = 14;
-        var type = evt.Type;
 
-        switch (type)
+        switch (evt.Type)
         {
             case "assistant":
                 header = XamarinExtension.Translate(LocalizationUI.IxrevikCode_HeaderAssistant);
