@@ -21,9 +21,6 @@ namespace WhisperUI;
 
 public class IxrevikCodePageViewModel : dalnefen.Toolkit14.ViewModelBase
 {
-    // Debug TCP server for remote control
-
-
     #region Fields
 
     private readonly ICustomEvent customEvent;
